@@ -1,0 +1,4 @@
+public class CarMain
+{
+	public static float speedForward;
+}
