@@ -40,10 +40,10 @@ public class Speedo : MonoBehaviour
 
 		//calculates needle angle and rotates
 
-		float percentToMax = (speed * 3) / topSpeed;
+		float percentToMax = speed / topSpeed;
 
 		// Lerp clamps its fraction to 0..1, so the needle stops at topSpeedAngle once speed
-		// reaches a third of topSpeed (e.g. 40 with topSpeed 120), and negative speed holds it at
+		// reaches topSpeed, and negative speed holds it at
 		// stopAngle.
 		float currentAngle = Mathf.Lerp(stopAngle, topSpeedAngle, percentToMax);
 

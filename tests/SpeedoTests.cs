@@ -9,7 +9,7 @@ public class SpeedoTests
 	{
 		StringWriter output = new StringWriter();
 		Console.SetOut(output);
-		Host.Main(new[] { "20", "60", "-5" });
+		Host.Main(new[] { "60", "130", "-5" });
 		string[] lines = output.ToString().Split(Environment.NewLine);
 		string pivot = ", pivot = Vector2 { x = 105, y = 520 } }";
 		Assert.EndsWith("angle = 90" + pivot, lines[1]);
