@@ -35,7 +35,7 @@ public class Speedo : MonoBehaviour
 
 		//backs up the gui matrix so the needle rotation can be undone afterwards
 
-		Matrix4x4 backupmMatrix = GUI.matrix;
+		Matrix4x4 backupMatrix = GUI.matrix;
 
 
 		//calculates needle angle and rotates
@@ -60,7 +60,7 @@ public class Speedo : MonoBehaviour
 			needleTex);
 
 		// Restoring the matrix keeps later GUI drawing unrotated.
-		GUI.matrix = backupmMatrix;
+		GUI.matrix = backupMatrix;
 	}
 
 	public virtual void Update() => speed = CarMain.speedForward;
